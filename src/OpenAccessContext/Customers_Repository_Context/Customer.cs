@@ -1,0 +1,9 @@
+namespace CustomersLibrary
+{
+    public class Customer
+    {
+        public string CustomerID { get; set; }
+
+        public string CompanyName { get; set; }
+    }
+}

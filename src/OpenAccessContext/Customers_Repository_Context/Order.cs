@@ -1,0 +1,9 @@
+namespace CustomersLibrary
+{
+    public class Order
+    {
+        public int OrderID { get; set; }
+
+        public string CustomerID { get; set; }
+    }
+}
